@@ -1,0 +1,37 @@
+using PelroNex.Attributes;
+using PelroNex.Clients;
+using PelroNex.Interfaces;
+using System;
+using System.Net.Http;
+
+namespace PelroNex.Models.Api;
+
+/// <summary>
+/// POS transaction row for a bank account; property names match the wire names one to one.
+/// </summary>
+public class BankaHesapPosModel: IBYMApiModel
+{
+    [TransferName("a_islemno")]
+    public string a_islemno { get; set; }
+    [TransferName("a_belgeno")]
+    public string a_belgeno { get; set; }
+    [TransferName("a_tarih")]
+    public DateTime? a_tarih { get; set; }
+    [TransferName("a_mebla")]
+    public double? a_mebla { get; set; }
+    [TransferName("a_vtarih")]
+    public DateTime? a_vtarih { get; set; }
+    [TransferName("a_taksay")]
+    public int? a_taksay { get; set; }
+    [TransferName("a_portno")]
+    public string a_portno { get; set; }
+    [TransferName("a_ack")]
+    public string a_ack { get; set; }
+    [TransferName("a_adi")]
+    public string a_adi { get; set; }
+    /// <summary>
+    /// Name joined from a related table; its a_adi counterpart is the account's own name.
+    /// </summary>
+    [TransferName("sa_adi")]
+    public string sa_adi { get; set; }
+}

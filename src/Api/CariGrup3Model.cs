@@ -1,0 +1,24 @@
+using PelroNex.Attributes;
+using PelroNex.Interfaces;
+
+namespace PelroNex.Models.Api
+{
+
+
+
+    /// <summary>
+    /// Same shape and attributes as CariGrupModel, with ushort.MaxValue in the fourth
+    /// SelectBoxColumn slot.
+    /// </summary>
+    public class CariGrup3Model : IBYMApiModel
+    {
+        [SelectBoxIdentityColumn]
+        [TransferName("a_id")]
+        public int id { get; set; }
+
+        [SelectBoxColumn("Adı", "auto", 100, ushort.MaxValue, true)]
+        [TransferName("a_adi")]
+        [SelectBoxTextColumn]
+        public string? adi { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using PelroNex.Attributes;
+using PelroNex.Constants;
+using PelroNex.Extentions;
+
+namespace PelroNex.Models.Api;
+
+/// <summary>
+/// Both members are nullable, so an order without e-document data leaves them null.
+/// </summary>
+public class EbelgeInfoModel
+{
+    public string? a_ettn { get; set; }
+    public int? a_ebelge { get; set; }
+}

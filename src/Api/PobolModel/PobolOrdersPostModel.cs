@@ -1,0 +1,45 @@
+using PelroNex.Interfaces;
+
+namespace PelroNex.Models.Api.PobolModel
+{
+    /// <summary>
+    /// Enum-like fields such as type, paymenttype, bankid and status are plain ints here, so they
+    /// carry the numeric values of the enums in PobolOrderGetRequestModel.
+    /// </summary>
+    public class PobolOrdersPostModel : IBYMApiModel
+    {
+        public int type { get; set; }
+        public string ordercode { get; set; }
+        public int groupid { get; set; }
+        public int supplierid { get; set; }
+        public int refund { get; set; }
+        public int memberid { get; set; }
+        public string membername { get; set; }
+        public string membergsm { get; set; }
+        public string memberemail { get; set; }
+        public string membertcno { get; set; }
+        public string countryname { get; set; }
+        public string cityname { get; set; }
+        public string townname { get; set; }
+        public string postcode { get; set; }
+        public string cargo_name { get; set; }
+        public string fname { get; set; }
+        public string fcaption { get; set; }
+        public int paymenttype { get; set; }
+        public int bankid { get; set; }
+        public int status { get; set; }
+        public int substatus { get; set; }
+        public string cargo_tracking_no { get; set; }
+        public string market_place_barcode_type { get; set; }
+        public string market_place_barcode_number { get; set; }
+        public int comment_mail_sent { get; set; }
+        public string giftcheck_code { get; set; }
+        /// <summary>
+        /// The gift check discount and total price are ints, so any fractional amount cannot be
+        /// represented in this model.
+        /// </summary>
+        public int giftcheck_discount { get; set; }
+        public string paymenttext { get; set; }
+        public int totalprice { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using PelroNex.Attributes;
+using PelroNex.Constants;
+using PelroNex.Extentions;
+
+namespace PelroNex.Models.Api;
+
+/// <summary>
+/// The long fields can hold values wider than the int ids used in the order models.
+/// </summary>
+public class SipbagInfoModel
+{
+    public long a_fissira { get; set; }
+    public long a_fistur { get; set; }
+    public long a_fisid { get; set; }
+}

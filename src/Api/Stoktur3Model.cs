@@ -1,0 +1,65 @@
+using PelroNex.Attributes;
+using PelroNex.Interfaces;
+
+namespace PelroNex.Models.Api;
+
+/// <summary>
+/// Fourth and deepest level: a_gid, a_gid1 and a_gid2 give the full path from the top group down
+/// through the two levels above this row.
+/// </summary>
+public class Stoktur3Model : IBYMApiModel
+{
+    [TransferName("a_gid")]
+    public int a_gid { get; set; }
+
+    [TransferName("a_gid1")]
+    public int a_gid1 { get; set; }
+
+    /// <summary>
+    /// a_gid2 links the third-level group; like the other links, an unset value reads as 0.
+    /// </summary>
+    [TransferName("a_gid2")]
+    public int a_gid2 { get; set; }
+
+    [TransferName("a_id")]
+    public int a_id { get; set; }
+
+    [TransferName("a_kod")]
+    public string a_kod { get; set; }
+
+    [TransferName("a_adi")]
+    public string a_adi { get; set; }
+
+    [TransferName("a_slug")]
+    public string a_slug { get; set; }
+
+    [TransferName("a_akpas")]
+    public int? a_akpas { get; set; }
+
+    [TransferName("a_cuser")]
+    public int? a_cuser { get; set; }
+
+    [TransferName("a_cdate")]
+    public DateTime? a_cdate { get; set; }
+
+    [TransferName("a_ctime")]
+    public DateTime? a_ctime { get; set; }
+
+    [TransferName("a_muser")]
+    public int? a_muser { get; set; }
+
+    [TransferName("a_mdate")]
+    public DateTime? a_mdate { get; set; }
+
+    [TransferName("a_mtime")]
+    public DateTime? a_mtime { get; set; }
+
+    [TransferName("a_bloke")]
+    public int? a_bloke { get; set; }
+
+    [TransferName("a_uyar")]
+    public string a_uyar { get; set; }
+
+    [TransferName("a_sira")]
+    public int? a_sira { get; set; }
+}

@@ -1,0 +1,31 @@
+using System;
+using PelroNex.Attributes;
+using PelroNex.Enums;
+using PelroNex.Interfaces;
+
+namespace PelroNex.Models.Api
+{
+    /// <summary>
+    /// Invoice row for one stock item. It has no TransferName attributes, so columns must carry
+    /// these exact property names.
+    /// </summary>
+    public class TeklifStokBazindaFaturaListesi : IBYMApiModel
+    {
+        public string fis_adi { get; set; }
+        public DateTime? tarih { get; set; }
+        public string cari_kod { get; set; }
+        public string cari_adi { get; set; }
+        public double miktar { get; set; }
+        public double birim_fiyat { get; set; }
+        /// <summary>
+        /// Rates are int while amounts are double, so fractional rates such as 0.5 cannot be held.
+        /// </summary>
+        public int isk_oran { get; set; }
+        public double isk_tutar { get; set; }
+        public int kdv_oran { get; set; }
+        public double kdv_tutar { get; set; }
+        public double tutar { get; set; }
+        public string stok_kod { get; set; }
+        public string stok_adi { get; set; }
+    }
+}

@@ -1,0 +1,3 @@
+namespace PelroNex.Models.Api
+{
+}

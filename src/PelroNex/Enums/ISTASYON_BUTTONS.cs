@@ -1,0 +1,49 @@
+namespace PelroNex.Enums;
+
+
+/// <summary>
+/// Bit flags combined with |; each button is a single bit.
+/// </summary>
+public enum ISTASYON_BUTTONS
+{
+    NONE = 0b0,
+    ISTASYON_DEGISTIR = 0b1,
+    YUKARI = 0b10,
+    ASAGI = 0b100,
+    BASLAT = 0b1000,
+    DURDUR = 0b10000,
+    TAMAMLANDI = 0b100000,
+    IPTAL = 0b1000000,
+    PARK = 0b10000000,
+    HAMMADDE_DETAYLARI = 0b100000000,
+    PARCALI_URETIM = 0b1000000000,
+    PAKETLEME = 0b10000000000,
+    EK_ACIKLAMA = 0b100000000000,
+    PARKTAKILERI_GOSTER = 0b1000000000000,
+    YENILE = 0b10000000000000,
+    YAZDIR = 0b100000000000000,
+    MAMUL_ETIKET_YAZDIR = 0b1000000000000000,
+    GORSELLER = 0b10000000000000000,
+    SERI_LOT = 0b100000000000000000,
+    /// <summary>
+    /// Bit 18 is 262144; larger literals follow the same one-bit pattern.
+    /// </summary>
+    ISTASYON_AC_KAPAT = 0b1000000000000000000,
+    SURECI_BEKLEYENLER = 0b10000000000000000000,
+    OZELLIKLER = 0b100000000000000000000,
+    MAKINE_EKIPMAN_ISLEMLERI = 0b1000000000000000000000,
+    HAMMADDE_MAMUL_HAREKETLERI = 0b10000000000000000000000,
+    VARDIYA_OPERATOR_HAREKETLERI = 0b100000000000000000000000,
+    DEPO_KONTROL = 0b1000000000000000000000000,
+    TARIF = 0b10000000000000000000000000,
+    DURMA_VE_DURMA_NEDENLERI = 0b100000000000000000000000000,
+    /// <summary>
+    /// Bit 27, the highest defined; the enum is int, so at most bit 30 fits before the sign bit.
+    /// </summary>
+    PROSES_KALITE_KONTROL = 0b1000000000000000000000000000,
+    /// <summary>
+    /// Twenty-eight ones, bits 0 through 27, covering every button, for example ALL &amp; YAZDIR
+    /// equals YAZDIR. A new button needs another bit here.
+    /// </summary>
+    ALL = 0b1111111111111111111111111111,
+}
