@@ -15,7 +15,7 @@ public class AbonePlanModel : IBYMApiModel
     [TransferName("a_id")]
     public int id { get; set; }
 
-    [SelectBoxColumn("Kod", "auto", 100, 0, isStickyVisible: true)]
+    [SelectBoxColumn("Kod", "auto", 100, 0, true)]
     [TransferName("a_kod")]
     public string kod { get; set; }
 
@@ -23,7 +23,7 @@ public class AbonePlanModel : IBYMApiModel
     /// Marked as the text column. kod and adi both get columns, in order 0 then 1.
     /// </summary>
     [SelectBoxTextColumn]
-    [SelectBoxColumn("Adı", "auto", 150, 1, isStickyVisible: true)]
+    [SelectBoxColumn("Adı", "auto", 150, 1, true)]
     [TransferName("a_adi")]
     public string adi { get; set; }
 

@@ -1,7 +1,6 @@
 using PelroNex.Attributes;
 using PelroNex.Interfaces;
 using System;
-using PelroNex.Extentions;
 
 namespace PelroNex.Models.Api
 {

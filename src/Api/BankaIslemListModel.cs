@@ -1,5 +1,4 @@
 using PelroNex.Attributes;
-using PelroNex.Clients;
 using PelroNex.Interfaces;
 using System;
 using System.Net.Http;

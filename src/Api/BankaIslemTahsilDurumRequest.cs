@@ -1,4 +1,3 @@
-using PelroNex.Clients;
 using PelroNex.Interfaces;
 using System.Collections.Generic;
 using System.Text.Json;

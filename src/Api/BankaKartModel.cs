@@ -1,5 +1,4 @@
 using PelroNex.Attributes;
-using PelroNex.Clients;
 using PelroNex.Enums;
 using PelroNex.Interfaces;
 using System;

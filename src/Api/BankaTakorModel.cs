@@ -3,7 +3,6 @@ using System;
 namespace PelroNex.Models.Api
 {
     using Attributes;
-    using PelroNex.Clients;
     using Interfaces;
 
     /// <summary>

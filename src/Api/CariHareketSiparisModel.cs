@@ -1,6 +1,5 @@
 using PelroNex.Attributes;
 using PelroNex.Interfaces;
-using PelroNex.Models.UI;
 using System;
 
 namespace PelroNex.Models.Api

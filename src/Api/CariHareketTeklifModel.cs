@@ -1,6 +1,5 @@
 using PelroNex.Attributes;
 using PelroNex.Interfaces;
-using PelroNex.Models.UI;
 
 namespace PelroNex.Models.Api
 {

@@ -1,6 +1,5 @@
 using PelroNex.Attributes;
 using PelroNex.Interfaces;
-using PelroNex.Models.UI;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -19,7 +18,7 @@ namespace PelroNex.Models.Api
         public int? id { get; set; }
 
         [TransferName("a_adi")]
-        [SelectBoxColumn("Adı", "auto", 100, UInt16.MaxValue, filterable: true)]
+        [SelectBoxColumn("Adı", "auto", 100, UInt16.MaxValue, true)]
         [SelectBoxTextColumn]
         public string? adi { get; set; }
 

@@ -18,7 +18,7 @@ namespace PelroNex.Models.Api
         public int? id { get; set; }
 
         [TransferName("a_adi")]
-        [SelectBoxColumn("Adı", width: "auto", minWidth: 100, maxWidth: ushort.MaxValue, sortable: true)]
+        [SelectBoxColumn("Adı", "auto", 100, ushort.MaxValue, true)]
         [SelectBoxTextColumn]
         public string adi { get; set; }
         

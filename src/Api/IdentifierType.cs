@@ -84,6 +84,83 @@ namespace PelroNex.Models.Api
         public decimal Value { get; set; }
     }
 
+    /// <summary>
+    /// Code with optional list qualifiers, such as a currency, unit or type code.
+    /// </summary>
+    public class CodeType
+    {
+        public string listID { get; set; }
+
+        public string listAgencyID { get; set; }
+
+        public string listAgencyName { get; set; }
+
+        public string listName { get; set; }
+
+        public string listVersionID { get; set; }
+
+        public string name { get; set; }
+
+        public string languageID { get; set; }
+
+        public string listURI { get; set; }
+
+        public string listSchemeURI { get; set; }
+
+        public string Value { get; set; }
+    }
+
+    /// <summary>
+    /// Like MeasureType, Value only has meaning together with unitCode.
+    /// </summary>
+    public class QuantityType
+    {
+        public string unitCode { get; set; }
+
+        public string unitCodeListID { get; set; }
+
+        public string unitCodeListAgencyID { get; set; }
+
+        public string unitCodeListAgencyName { get; set; }
+
+        public decimal Value { get; set; }
+    }
+
+    /// <summary>
+    /// Embedded file content; Value travels as base64 text on the wire.
+    /// </summary>
+    public class BinaryObjectType
+    {
+        public string format { get; set; }
+
+        public string mimeCode { get; set; }
+
+        public string encodingCode { get; set; }
+
+        public string characterSetCode { get; set; }
+
+        public string uri { get; set; }
+
+        public string filename { get; set; }
+
+        public byte[] Value { get; set; }
+    }
+
+    public class PeriodType
+    {
+        public DateType StartDate { get; set; }
+
+        public TimeType StartTime { get; set; }
+
+        public DateType EndDate { get; set; }
+
+        public TimeType EndTime { get; set; }
+
+        public MeasureType DurationMeasure { get; set; }
+
+        public TextType Description { get; set; }
+    }
+
     public class OrderReferenceType
     {
         public IdentifierType ID { get; set; }
@@ -95,8 +172,27 @@ namespace PelroNex.Models.Api
 
     public class AttachmentType
     {
-        private BinaryObjectType EmbeddedDocumentBinaryObject { get; set; }
-        private ExternalReferenceType ExternalReference { get; set; }
+        public BinaryObjectType EmbeddedDocumentBinaryObject { get; set; }
+        public ExternalReferenceType ExternalReference { get; set; }
+    }
+
+    public class DocumentReferenceType
+    {
+        public IdentifierType ID { get; set; }
+
+        public DateType IssueDate { get; set; }
+
+        public CodeType DocumentTypeCode { get; set; }
+
+        public TextType DocumentType { get; set; }
+
+        public TextType[] DocumentDescription { get; set; }
+
+        public AttachmentType Attachment { get; set; }
+
+        public PeriodType ValidityPeriod { get; set; }
+
+        public PartyType IssuerParty { get; set; }
     }
 
     public class ExternalReferenceType
@@ -185,6 +281,21 @@ namespace PelroNex.Models.Api
     public class FinancialInstitutionType
     {
         public TextType Name { get; set; }
+    }
+
+    public class ContactType
+    {
+        public TextType Name { get; set; }
+
+        public TextType Telephone { get; set; }
+
+        public TextType Telefax { get; set; }
+
+        public TextType ElectronicMail { get; set; }
+
+        public TextType Note { get; set; }
+
+        public CommunicationType[] OtherCommunication { get; set; }
     }
 
     public class CommunicationType
@@ -552,6 +663,31 @@ namespace PelroNex.Models.Api
         public TemperatureType MinimumTemperature { get; set; }
     }
 
+    public class TransportMeansType
+    {
+        public IdentifierType JourneyID { get; set; }
+
+        public IdentifierType RegistrationNationalityID { get; set; }
+
+        public CodeType DirectionCode { get; set; }
+
+        public CodeType TransportMeansTypeCode { get; set; }
+
+        public StowageType Stowage { get; set; }
+
+        public AirTransportType AirTransport { get; set; }
+
+        public RoadTransportType RoadTransport { get; set; }
+
+        public RailTransportType RailTransport { get; set; }
+
+        public MaritimeTransportType MaritimeTransport { get; set; }
+
+        public PartyType OwnerParty { get; set; }
+
+        public DimensionType[] MeasurementDimension { get; set; }
+    }
+
     public class RailTransportType
     {
         public IdentifierType TrainID { get; set; }
@@ -580,12 +716,12 @@ namespace PelroNex.Models.Api
 
     public class AirTransportType
     {
-        private IdentifierType AircraftID { get; set; }
+        public IdentifierType AircraftID { get; set; }
     }
 
     public class RoadTransportType
     {
-        private IdentifierType LicensePlateID { get; set; }
+        public IdentifierType LicensePlateID { get; set; }
     }
 
     public class StowageType

@@ -14,15 +14,15 @@ namespace PelroNex.Models.Api
         public int id { get; set; }
 
         /// <summary>
-        /// orderIndex 0 puts kod before adi (index 1), and both columns sort ascending by default.
+        /// Order 0 puts kod before adi (order 1), and both columns are visible.
         /// </summary>
         [TransferName("a_kod")]
-        [SelectBoxColumn("Kod", "auto", 100, orderIndex: 0, defaultSortAsc: true)]
+        [SelectBoxColumn("Kod", "auto", 100, 0, true)]
         public string? kod { get; set; }
 
         [SelectBoxTextColumn]
         [TransferName("a_adi")]
-        [SelectBoxColumn("Adı", "auto", 100, orderIndex: 1, defaultSortAsc: true)]
+        [SelectBoxColumn("Adı", "auto", 100, 1, true)]
         public string adi { get; set; }
 
         [TransferName("a_cuser")]

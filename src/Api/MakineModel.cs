@@ -19,30 +19,30 @@ namespace PelroNex.Models.Api
         public int id { get; set; }
 
         [TransferName("a_kod")]
-        [SelectBoxColumn("Kod", columnWidth: 100, columnOrder: 0, columnSort: true)]
+        [SelectBoxColumn("Kod", "auto", 100, 0, true)]
         public string kod { get; set; }
         [TransferName("a_durum")]
         public short durum { get; set; }
         [TransferName("a_ack")]
-        [SelectBoxColumn("Açıklama", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Açıklama", "auto", 100, 1, true)]
         public string aciklama { get; set; }
         [TransferName("a_devirhizi")]
-        [SelectBoxColumn("Devir Hızı", columnWidth: 100, columnOrder: 5, columnSort: true)]
+        [SelectBoxColumn("Devir Hızı", "auto", 100, 5, true)]
         public double devir_hizi { get; set; }
         /// <summary>
         /// Free text list of speeds, unlike the single numeric devir_hizi.
         /// </summary>
         [TransferName("a_devirhizlari")]
-        [SelectBoxColumn("Devir Hızları", columnWidth: 100, columnOrder: 6, columnSort: true)]
+        [SelectBoxColumn("Devir Hızları", "auto", 100, 6, true)]
         public string devir_hizlari { get; set; }
         [TransferName("a_uretimcar")]
-        [SelectBoxColumn("Üretim Çarpanı", columnWidth: 120, columnOrder: 4, columnSort: true)]
+        [SelectBoxColumn("Üretim Çarpanı", "auto", 120, 4, true)]
         public double uretim_carpani { get; set; }
         [TransferName("a_kapasite")]
-        [SelectBoxColumn("Kapasite", columnWidth: 100, columnOrder: 3, columnSort: true)]
+        [SelectBoxColumn("Kapasite", "auto", 100, 3, true)]
         public double kapasite { get; set; }
         [TransferName("a_serino")]
-        [SelectBoxColumn("Seri No", columnWidth: 100, columnOrder: 2, columnSort: true)]
+        [SelectBoxColumn("Seri No", "auto", 100, 2, true)]
         public string seri_no { get; set; }
         /// <summary>
         /// Fields without SelectBoxColumn are carried but not shown as list columns.

@@ -16,14 +16,14 @@ namespace PelroNex.Models.Api
         public int a_id { get; set; }
         [TransferName("a_kod")]
         [SelectBoxInputIdentityColumn()]
-        [SelectBoxColumn("Hesap Kodu", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Hesap Kodu", "auto", 100, 1, true)]
         public string a_kod { get; set; }
         [TransferName("a_adi")]
-        [SelectBoxColumn("Hesap Adı", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Hesap Adı", "auto", 100, 1, true)]
         [SelectBoxTextColumn()]
         public string a_adi { get; set; }
         [TransferName("a_tur")]
-        [SelectBoxColumn("Tür", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Tür", "auto", 100, 1, true)]
         public string a_tur { get; set; }
         [TransferName("a_seviye")]
         public int? a_seviye { get; set; }
@@ -34,16 +34,16 @@ namespace PelroNex.Models.Api
         /// from zero.
         /// </summary>
         [TransferName("a_borc")]
-        [SelectBoxColumn("Hesap Borc", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Hesap Borc", "auto", 100, 1, true)]
         public double? a_borc { get; set; }
         [TransferName("a_alacak")]
-        [SelectBoxColumn("Hesap Alacak", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Hesap Alacak", "auto", 100, 1, true)]
         public double? a_alacak { get; set; }
         [TransferName("a_bakiye")]
-        [SelectBoxColumn("Hesap Bakiye", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("Hesap Bakiye", "auto", 100, 1, true)]
         public double? a_bakiye { get; set; }
         [TransferName("a_bakiyetur")]
-        [SelectBoxColumn("B / A", columnWidth: 100, columnOrder: 1, columnSort: true)]
+        [SelectBoxColumn("B / A", "auto", 100, 1, true)]
         public string a_bakiyetur { get; set; }
         [TransferName("a_cuser")]
         public int? a_cuser { get; set; }

@@ -12,7 +12,7 @@ public class OperasyonKuralListModel : IBYMApiModel
     /// a_id
     /// </summary>
     [SelectBoxIdentityColumn]
-    [SelectBoxColumn("Id", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Id", "auto", 100, 0, true)]
     [TransferName("a_id")]
     public int id { get; set; }
 
@@ -20,7 +20,7 @@ public class OperasyonKuralListModel : IBYMApiModel
     /// a_kod
     /// </summary>
     [SelectBoxTextColumn]
-    [SelectBoxColumn("Kod", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Kod", "auto", 100, 1, true)]
     [TransferName("a_kod")]
     public string? kod { get; set; }
 
@@ -28,13 +28,13 @@ public class OperasyonKuralListModel : IBYMApiModel
     /// a_ack
     /// </summary>
     [TransferName("a_ack")]
-    [SelectBoxColumn("Açıklama", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Açıklama", "auto", 100, 2, true)]
     public string? aciklama { get; set; }
 
     /// <summary>
     /// Also appears as a picker column, holding the connected operations as one string.
     /// </summary>
     [TransferName("a_baglimas")]
-    [SelectBoxColumn("Bağlı Operasyonlar", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Bağlı Operasyonlar", "auto", 100, 3, true)]
     public string? bagli_operasyonlar { get; set; }
 }

@@ -21,7 +21,7 @@ public class OperasyonModel : IBYMApiModel
     /// Operasyonun Kodu
     /// </summary>
     [TransferName("a_kod")]
-    [SelectBoxColumn("Kod", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Kod", "auto", 100, 0, true)]
     public string? a_kod { get; set; }
 
     /// <summary>
@@ -41,7 +41,7 @@ public class OperasyonModel : IBYMApiModel
     /// </summary>
     [TransferName("a_ack")]
     [SelectBoxTextColumn]
-    [SelectBoxColumn("Açıklama", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Açıklama", "auto", 100, 1, true)]
     public string? aciklama { get; set; }
 
     /// <summary>

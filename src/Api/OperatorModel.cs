@@ -27,7 +27,7 @@ public class OperatorModel : IBYMApiModel
     /// İşçi Ad Soyadı
     /// </summary>
     [TransferName("a_adi")]
-    [SelectBoxColumn("Operator", "auto", 100, ColumnAlignment.Left, true)]
+    [SelectBoxColumn("Operator", "auto", 100, 0, true)]
     [SelectBoxTextColumn]
     public string? adi { get; set; }
 

@@ -1,6 +1,4 @@
 using PelroNex.Attributes;
-using PelroNex.Constants;
-using PelroNex.Extentions;
 using PelroNex.Interfaces;
 using System.ComponentModel.DataAnnotations.Schema;
 

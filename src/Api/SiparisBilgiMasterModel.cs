@@ -1,7 +1,4 @@
 using PelroNex.Attributes;
-using PelroNex.Constants;
-using PelroNex.Converters;
-using PelroNex.Extentions;
 using PelroNex.Interfaces;
 using System.Collections.Generic;
 using System.Text.Json;

@@ -1,6 +1,4 @@
 using PelroNex.Attributes;
-using PelroNex.Constants;
-using PelroNex.Extentions;
 
 namespace PelroNex.Models.Api;
 

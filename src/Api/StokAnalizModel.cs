@@ -1,6 +1,5 @@
 using PelroNex.Attributes;
 using PelroNex.Interfaces;
-using PelroNex.Util;
 
 namespace PelroNex.Models.Api
 {

@@ -14,7 +14,7 @@ public class StokBirimModel:IBYMApiModel
     public int id { get; set; }
     
     [TransferName("a_adi")] 
-    [SelectBoxColumn(name: "Adı",autoWidth:true)] 
+    [SelectBoxColumn("Adı", "auto", 100)] 
     [SelectBoxTextColumn] 
     public string? adi { get; set; }
     

@@ -905,6 +905,6 @@ namespace PelroNex.Models.Api
         /// Declared non-nullable, but the initializer is null!. It stays null until a caller
         /// assigns it, so readers should not rely on the annotation.
         /// </summary>
-        public Models.FaturaKalemFiyatGetirModel xf_fiyat { get; set; } = null!;
+        public FaturaKalemFiyatGetirModel xf_fiyat { get; set; } = null!;
     }
 }

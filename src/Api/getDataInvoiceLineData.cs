@@ -33,6 +33,15 @@ namespace PelroNex.Models.Api
         public string Aciklama { get; set; } = "";
     }
 
+    /// <summary>
+    /// An invoice sent for transfer: its header and its lines, both starting non-null.
+    /// </summary>
+    public class GetInvoiceLineRequest
+    {
+        public GetInvoiceLineFatuara Fatura { get; set; } = new GetInvoiceLineFatuara();
+        public List<getDataInvoiceLineData> Satirlar { get; set; } = new List<getDataInvoiceLineData>();
+    }
+
     public class GetInvoiceLineFatuara
     {
         public string TCVKN { get; set; } = "";

@@ -1,4 +1,3 @@
-using PelroNex.ApiRequest;
 using System;
 using System.Collections.Generic;
 

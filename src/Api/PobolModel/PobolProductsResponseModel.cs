@@ -12,7 +12,7 @@ namespace PelroNex.Models.Api.PobolModel
         /// <summary>
         /// ürünlerin listesidir.
         /// </summary>
-        public List<PobolGetProductDatum> data { get; set; }
+        public List<PobolPorductIdResponseModel> data { get; set; }
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ internal static class Extensions
     /// </summary>
     /// <param name="time"></param>
     /// <returns></returns>
-    public static string GetTimeFormat(TimeSpan time)
+    public static string GetTimeFormat(this TimeSpan time)
     {
         var formattedTime = "{0:ss} Sn";
 

@@ -1,5 +1,4 @@
 using PelroNex.Interfaces;
-using PelroNex.Models.Api.TicimaxOdemeModel5;
 
 namespace PelroNex.Models.Api.TicimaxModel.Custom
 {

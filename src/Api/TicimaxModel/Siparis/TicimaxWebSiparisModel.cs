@@ -1,5 +1,4 @@
 using PelroNex.Interfaces;
-using PelroNex.Models.DbModel;
 using System;
 using System.Collections.Generic;
 

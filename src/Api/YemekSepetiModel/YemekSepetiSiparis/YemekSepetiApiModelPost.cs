@@ -66,6 +66,89 @@ namespace PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis
 
     }
 
+    public class YemekSepetiCustomer : IBYMApiModel
+    {
+        public string? id { get; set; }
+
+        public string? firstName { get; set; }
+
+        public string? lastName { get; set; }
+
+        public string? email { get; set; }
+
+        public string? mobilePhone { get; set; }
+    }
+
+    public class YemekSepetiAddress : IBYMApiModel
+    {
+        public string? street { get; set; }
+
+        public string? number { get; set; }
+
+        public string? building { get; set; }
+
+        public string? floor { get; set; }
+
+        public string? flatNumber { get; set; }
+
+        public string? district { get; set; }
+
+        public string? city { get; set; }
+
+        public string? postcode { get; set; }
+
+        public string? deliveryInstructions { get; set; }
+
+        public double? latitude { get; set; }
+
+        public double? longitude { get; set; }
+    }
+
+    public class YemekSepetiLocalInfo : IBYMApiModel
+    {
+        public string? countryCode { get; set; }
+
+        public string? currencySymbol { get; set; }
+
+        public string? platform { get; set; }
+
+        public string? platformKey { get; set; }
+    }
+
+    /// <summary>
+    /// Amounts are strings, like the other money amounts in this payload.
+    /// </summary>
+    public class YemekSepetiProduct : IBYMApiModel
+    {
+        public string? id { get; set; }
+
+        public string? name { get; set; }
+
+        public string? quantity { get; set; }
+
+        public string? unitPrice { get; set; }
+
+        public string? paidPrice { get; set; }
+
+        public string? comment { get; set; }
+
+        public YemekSepetiVariation? variation { get; set; }
+    }
+
+    /// <summary>
+    /// Addresses the order's status changes are reported to.
+    /// </summary>
+    public class YemekSepetiCallbackUrls : IBYMApiModel
+    {
+        public string? orderAcceptedUrl { get; set; }
+
+        public string? orderRejectedUrl { get; set; }
+
+        public string? orderPreparedUrl { get; set; }
+
+        public string? orderPickedUpUrl { get; set; }
+    }
+
     public class YemekSepetiSponsorship : IBYMApiModel
     {
         public string? sponsor { get; set; }

@@ -1,5 +1,4 @@
 using PelroNex.Interfaces;
-using PelroNex.Src;
 
 namespace PelroNex.Models.Rapor.Bi.BiRequest;
 

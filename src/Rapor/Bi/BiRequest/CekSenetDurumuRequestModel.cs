@@ -1,5 +1,4 @@
 using PelroNex.Interfaces;
-using PelroNex.Src;
 using System;
 using System.Collections.Generic;
 

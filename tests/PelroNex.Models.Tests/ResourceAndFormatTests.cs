@@ -1,0 +1,47 @@
+using System.Reflection;
+using PelroNex.Models.Rapor;
+using PelroNex.Resources;
+
+namespace PelroNex.Models.Tests;
+
+public class ResourceAndFormatTests
+{
+    // Job 11: each Resource key returns its Turkish text from the embedded Resource.resx.
+    [Fact]
+    public void ResourceKeysReturnTheirTurkishText()
+    {
+        Assert.Equal("Alınan Siparişler", Resource.alinansiparisler);
+        Assert.Equal("Kullanıcı kodu veya şifre hatalı.", Resource.kullanicikoduveyasifrehatali);
+        Assert.Equal("Operatör", Resource._operator);
+
+        var keys = typeof(Resource).GetProperties(BindingFlags.Public | BindingFlags.Static)
+            .Where(p => p.PropertyType == typeof(string)).ToList();
+        Assert.Equal(165, keys.Count);
+        Assert.All(keys, p => Assert.False(string.IsNullOrWhiteSpace((string?)p.GetValue(null)), p.Name));
+    }
+
+    // Job 4: ticks become "N Sn", "N Dk" or "N Saat M Dk".
+    [Fact]
+    public void PerformanceReportDurationsReadAsText()
+    {
+        var rapor = new UretimPersonelPerformansRaporuModel
+        {
+            _aktif_sure = TimeSpan.FromSeconds(45).Ticks,
+            _pasif_sure = TimeSpan.FromMinutes(5).Ticks,
+            _planlanan_sure = new TimeSpan(26, 30, 0).Ticks,
+        };
+        Assert.Equal("45 Sn", rapor.aktif_sure);
+        Assert.Equal("5 Dk", rapor.pasif_sure);
+        Assert.Equal("26 Saat 30 Dk", rapor.planlanan_sure);
+    }
+
+    [Fact]
+    public void DurationTextEdgeCases()
+    {
+        // Under ten seconds the seconds are two-digit; a whole hour leaves a trailing space;
+        // exactly one minute reads as minutes.
+        Assert.Equal("05 Sn", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromSeconds(5).Ticks }.aktif_sure);
+        Assert.Equal("2 Saat ", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromHours(2).Ticks }.aktif_sure);
+        Assert.Equal("1 Dk", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromSeconds(60).Ticks }.aktif_sure);
+    }
+}
