@@ -1,0 +1,124 @@
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using PelroNex.Models.Api;
+using PelroNex.Models.Api.TrendyolModel.TrendyolMarket;
+using PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis;
+
+namespace PelroNex.Models.Tests;
+
+// Job 12: models round-trip through System.Text.Json, [JsonIgnore] views stay off the wire and
+// nested payloads deserialise into their classes.
+public class JsonWireTests
+{
+    private static T RoundTrip<T>(T model, out JsonObject wire)
+    {
+        var json = JsonSerializer.Serialize(model);
+        wire = JsonNode.Parse(json)!.AsObject();
+        return JsonSerializer.Deserialize<T>(json)!;
+    }
+
+    [Fact]
+    public void ModelsRoundTripWithoutTheirViews()
+    {
+        var cari = RoundTrip(new CariModel { id = 4, kod = "C004", adi = "Deniz Ltd.", fulke = 90, akpas = "1" }, out var wire);
+        Assert.Equal((4, "C004", "Deniz Ltd.", 90, "1"), (cari.id, cari.kod, cari.adi, cari.fulke, cari.akpas));
+        Assert.True(wire.ContainsKey("fulke"));
+        Assert.False(wire.ContainsKey(nameof(CariModel.fulkeID)));
+        Assert.False(wire.ContainsKey(nameof(CariModel._akpas)));
+
+        var firsat = RoundTrip(new CrmFirsatModel { id = 2, baslik = "Yıllık bakım", tahmini_deger = 1250.5, asama_id = 3, Kaynak = "web" }, out wire);
+        Assert.Equal(("Yıllık bakım", 1250.5, 3), (firsat.Baslik, firsat.Tutar, firsat.AsamaId));
+        Assert.Null(firsat.Kaynak);
+        Assert.False(wire.ContainsKey(nameof(CrmFirsatModel.Baslik)));
+        Assert.False(wire.ContainsKey(nameof(CrmFirsatModel.Kaynak)));
+    }
+
+    [Fact]
+    public void MarketplaceOrdersDeserialiseIntoTheirParts()
+    {
+        var siparis = JsonSerializer.Deserialize<YemekSepetiMarketSiparisPostRequestModel>("""
+            {
+              "token": "t-1", "code": "YS-77", "createdAt": "2026-12-01T12:00:00Z", "expiryDate": "2026-12-01T12:30:00Z",
+              "customer": { "id": "c9", "firstName": "Ayşe", "lastName": "Kaya", "email": "ayse@example.com", "mobilePhone": "+905551112233" },
+              "delivery": { "address": { "street": "Atatürk Cd.", "number": "12", "city": "İzmir", "postcode": "35000", "latitude": 38.42, "longitude": 27.14 } },
+              "localInfo": { "countryCode": "TR", "currencySymbol": "₺" },
+              "products": [
+                { "id": "p1", "name": "Lahmacun", "quantity": "2", "unitPrice": "90.00", "paidPrice": "180.00", "variation": { "name": "Acılı" } },
+                { "id": "p2", "name": "Ayran", "quantity": "1", "unitPrice": "25.00", "paidPrice": "25.00" }
+              ],
+              "callbackUrls": { "orderAcceptedUrl": "https://example.com/accepted" }
+            }
+            """)!;
+
+        Assert.Equal(("Ayşe", "Kaya"), (siparis.customer!.firstName, siparis.customer.lastName));
+        Assert.Equal(("Atatürk Cd.", "İzmir", 38.42), (siparis.delivery!.address!.street, siparis.delivery.address.city, siparis.delivery.address.latitude));
+        Assert.Equal("₺", siparis.localInfo!.currencySymbol);
+        Assert.Equal(new[] { "Lahmacun", "Ayran" }, siparis.products!.Select(p => p.name));
+        Assert.Equal(("180.00", "Acılı"), (siparis.products[0].paidPrice, siparis.products[0].variation!.name));
+        Assert.Equal("https://example.com/accepted", siparis.callbackUrls!.orderAcceptedUrl);
+
+        var trendyol = JsonSerializer.Deserialize<TrendyolGoMarketOrderModel>(
+            """{ "orderNumber": "T-1", "shipmentAddress": { "city": "Ankara", "district": "Çankaya" }, "lines": [] }""")!;
+        Assert.Equal(("Ankara", "Çankaya"), (trendyol.shipmentAddress!.city, trendyol.shipmentAddress.district));
+        Assert.Null(trendyol.invoiceAddress);
+    }
+
+    [Fact]
+    public void UblPartsDeserialiseIntoTheirClasses()
+    {
+        var satir = JsonSerializer.Deserialize<InvoiceLineType>("""
+            {
+              "ID": { "Value": "1" },
+              "InvoicedQuantity": { "unitCode": "C62", "Value": 12.5 },
+              "DespatchLineReference": [ {
+                "LineID": { "Value": "3" },
+                "LineStatusCode": { "listID": "UNCL4405", "Value": "ACK" },
+                "DocumentReference": {
+                  "ID": { "Value": "IRS2026000000001" },
+                  "IssueDate": { "Value": "2026-12-01T00:00:00" },
+                  "DocumentTypeCode": { "Value": "IRSALIYE" },
+                  "Attachment": { "EmbeddedDocumentBinaryObject": { "mimeCode": "application/pdf", "filename": "irs.pdf", "Value": "JVBERi0=" } }
+                }
+              } ]
+            }
+            """)!;
+
+        Assert.Equal(("C62", 12.5m), (satir.InvoicedQuantity.unitCode, satir.InvoicedQuantity.Value));
+        var referans = Assert.Single(satir.DespatchLineReference);
+        Assert.Equal(("UNCL4405", "ACK"), (referans.LineStatusCode.listID, referans.LineStatusCode.Value));
+        Assert.Equal("IRS2026000000001", referans.DocumentReference.ID.Value);
+        Assert.Equal("IRSALIYE", referans.DocumentReference.DocumentTypeCode.Value);
+        var ek = referans.DocumentReference.Attachment.EmbeddedDocumentBinaryObject;
+        Assert.Equal(("irs.pdf", "%PDF-"), (ek.filename, System.Text.Encoding.ASCII.GetString(ek.Value)));
+
+        var tasima = JsonSerializer.Deserialize<ShipmentStageType>(
+            """{ "TransportMeans": { "RoadTransport": { "LicensePlateID": { "schemeID": "PLAKA", "Value": "34ABC123" } } } }""")!;
+        Assert.Equal("34ABC123", tasima.TransportMeans.RoadTransport.LicensePlateID.Value);
+    }
+
+    [Fact]
+    public void EDocumentListsDeserialiseIntoTheirClasses()
+    {
+        var hazirlik = JsonSerializer.Deserialize<FaturaPreperationResponseModel>("""
+            {
+              "ebelge_list": { "senaryo_list": ["TEMELFATURA", "TICARIFATURA"] },
+              "teslim_sarti_list": [ { "kod": "CIF", "aciklama": "Masraflar, sigorta ve navlun" } ],
+              "kap_tur_list": [ { "kod": "BX", "aciklama": "Kutu" } ],
+              "stopaj_list": [ { "kod": "022", "aciklama": "Serbest meslek kazancı" } ]
+            }
+            """)!;
+        Assert.Equal(new[] { "TEMELFATURA", "TICARIFATURA" }, hazirlik.ebelge_list.senaryo_list);
+        Assert.Empty(hazirlik.ebelge_list.fatura_tip_list);
+        Assert.Equal("CIF", Assert.Single(hazirlik.teslim_sarti_list).kod);
+        Assert.Equal("Kutu", Assert.Single(hazirlik.kap_tur_list).aciklama);
+        Assert.Equal("022", Assert.Single(hazirlik.stopaj_list).kod);
+        Assert.Empty(hazirlik.tasima_arac_list);
+
+        var fatura = RoundTrip(new FaturaModel { ebelgeDetay = { senaryo = (int)PelroNex.Enums.EBYMSENARYO.TICARIFATURA, ettn = "e-1" } }, out _);
+        Assert.Equal((2, "e-1"), (fatura.ebelgeDetay.senaryo, fatura.ebelgeDetay.ettn));
+
+        var aktar = JsonSerializer.Deserialize<ERPAktarModel>(
+            """{ "invoice": { "Fatura": { "uuid": "u-1", "Senaryo": "TEMELFATURA" }, "Satirlar": [ { "Sira": 1, "StokAdi": "Vida", "BirimMiktar": 4 } ] } }""")!;
+        Assert.Equal(("u-1", "Vida", 4.0), (aktar.invoice.Fatura.uuid, aktar.invoice.Satirlar[0].StokAdi, aktar.invoice.Satirlar[0].BirimMiktar));
+    }
+}
