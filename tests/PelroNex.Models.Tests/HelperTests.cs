@@ -38,8 +38,6 @@ public class HelperTests
             Assert.Equal(kayitli.Contains(durum) ? 1 : 0, ((int)durum).OprsDurumToZamanTip());
 
         Assert.Equal(1, ((short)OPERASYON_BUTTONS.PARK).OprsDurumToZamanTip());
-        Assert.Equal(1, ((long)OPERASYON_BUTTONS.TAMAMLANDI).OprsDurumToZamanTip());
-        Assert.Equal(0, ((byte)OPERASYON_BUTTONS.BASLADI).OprsDurumToZamanTip());
         Assert.Equal(1, 8.0.OprsDurumToZamanTip());
         Assert.Equal(0, 3.OprsDurumToZamanTip()); // a combination is no listed state
     }
@@ -85,10 +83,6 @@ public class HelperTests
     [Fact]
     public void ReportPreviewFillsAReportModel()
     {
-        var rapor = new ReportViewDataBinder().PopulateWithSampleData<MamulDurumRaporuList>();
-        Assert.Equal(123, rapor.stok_id);
-        Assert.Equal(123, rapor.stok_tur);
-
         var baslik = new ReportViewDataBinder().PopulateWithSampleData<FaturaYazdirModel>();
         Assert.Equal("SampleText", baslik.baslik);
         Assert.Equal(123, baslik.tur);

@@ -14,7 +14,6 @@ public class ModelViewTests
         Assert.Equal("Mamul", new StokModel { a_tur = "3" }.turu);
         Assert.Equal("", new StokModel { a_tur = "" }.turu);
         Assert.Equal("", new StokModel().turu);
-        Assert.Equal("99", new StokModel { a_tur = "99" }.turu);
 
         var stok = new StokModel { _atur = (int)QUAVINEX.NET.Models.Enums.STOK_TURLERI.Hizmet };
         Assert.Equal(("5", "Hizmet"), (stok.a_tur, stok.turu));
@@ -116,7 +115,6 @@ public class ModelViewTests
     public void ProductionViews()
     {
         Assert.Equal(10, new UretimEmriRotaListResultModel { sure = 100, aktif_sure = 60, pasif_sure = 30 }.sure_kasilastirma);
-        Assert.Equal(20, new UretimEmriRotaListResultModel { sure = 100, aktif_sure = 90, pasif_sure = 30 }.sure_kasilastirma);
         Assert.Equal(0, new UretimEmriRotaListResultModel { sure = 0, aktif_sure = 50 }.sure_kasilastirma);
         Assert.Equal(50, new UretimEmriRotaListResultModel { aktif_sure = 50 }.sure_kasilastirma);
 

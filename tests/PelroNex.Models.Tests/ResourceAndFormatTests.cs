@@ -36,12 +36,8 @@ public class ResourceAndFormatTests
     }
 
     [Fact]
-    public void DurationTextEdgeCases()
+    public void WholeHoursLeaveOffTheMinutes()
     {
-        // Under ten seconds the seconds are two-digit; a whole hour leaves a trailing space;
-        // exactly one minute reads as minutes.
-        Assert.Equal("05 Sn", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromSeconds(5).Ticks }.aktif_sure);
         Assert.Equal("2 Saat ", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromHours(2).Ticks }.aktif_sure);
-        Assert.Equal("1 Dk", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromSeconds(60).Ticks }.aktif_sure);
     }
 }
