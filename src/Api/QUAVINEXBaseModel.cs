@@ -439,7 +439,7 @@ public class IrsaliyeBilgiMasterModel : PelroNex.Interfaces.IBYMApiModel
     /// This list carries no TransferName attribute, unlike the header fields above it. It starts
     /// empty, so code can add lines or loop over it without a null check.
     /// </summary>
-    public List<FaturaBilgiDetayModel> irsaliyeSatirlari { get; set; } = new List<FaturaBilgiDetayModel>();
+    public List<IrsaliyeBilgiDetayModel> irsaliyeSatirlari { get; set; } = new List<IrsaliyeBilgiDetayModel>();
 
 }
 
