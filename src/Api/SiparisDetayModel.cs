@@ -245,7 +245,7 @@ namespace PelroNex.Models.Api
         /// </summary>
         [TransferName("a_proje")]
         public int? a_proje { get; set; }
-        [TransferName("a_proje")]
+        [TransferName("a_refsira")]
         public int? a_refsira { get; set; }
         /// <summary>
         /// Text fields carried on the line. Both use their own column names, a_kod and a_adi.
