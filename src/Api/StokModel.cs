@@ -162,7 +162,7 @@ namespace PelroNex.Models.Api
         [TransferName("a_sfkurid")]
         public int? a_sfkurid { get; set; }
 
-        [TransferName("a_muretim_giris")]
+        [TransferName("a_fcarp")]
         public int? a_fcarp { get; set; }
 
         [TransferName("a_yazar")]
