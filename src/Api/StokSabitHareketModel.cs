@@ -53,11 +53,11 @@ public class StokSabitHareketModel: IBYMApiModel
     public int a_tur { get; set; }
 
     /// <summary>
-    /// Net_Birim_Fiyat is an int while Birim_Fiyat is a double, so any fraction in a net unit price
-    /// cannot be held here.
+    /// Net_Birim_Fiyat is a nullable double like Birim_Fiyat, so any fraction in a net unit price
+    /// is held here.
     /// </summary>
     [TransferName("Net_Birim_Fiyat")]
-    public int Net_Birim_Fiyat { get; set; }
+    public double? Net_Birim_Fiyat { get; set; }
 
     [TransferName("a_id")]
     public int a_id { get; set; }
