@@ -27,19 +27,19 @@ namespace PelroNex.Models.Api
         public int sira_no { get; set; }
         public int stok_id { get; set; }
         /// <summary>
-        /// Quantities, prices, rates and totals here are int, so a fractional value such as 2.5
-        /// cannot be held. The islem_birim, discount and currency fields are double.
+        /// Quantities, prices, rates and totals here are double, so a fractional value such as 2.5
+        /// can be held. The islem_birim, discount and currency fields are double.
         /// </summary>
-        public int miktar { get; set; }
-        public int kapanan_miktar { get; set; }
-        public int kalan_miktar { get; set; }
-        public int birim_fiyat { get; set; }
-        public int kdv_orani { get; set; }
-        public int kdv_tutari { get; set; }
-        public int iskonto { get; set; }
-        public int iskonto_tutari { get; set; }
-        public int satir_tutari { get; set; }
-        public int kdv_haric_tutar { get; set; }
+        public double miktar { get; set; }
+        public double kapanan_miktar { get; set; }
+        public double kalan_miktar { get; set; }
+        public double birim_fiyat { get; set; }
+        public double kdv_orani { get; set; }
+        public double kdv_tutari { get; set; }
+        public double iskonto { get; set; }
+        public double iskonto_tutari { get; set; }
+        public double satir_tutari { get; set; }
+        public double kdv_haric_tutar { get; set; }
         public string satir_aciklama { get; set; }
         public string stok_kod { get; set; }
         public string stok_adi { get; set; }
