@@ -113,11 +113,7 @@ public class SiparisBilgiMasterModel : IBYMApiModel
     public double? a_kdvtevora { get; set; }
     [TransferName("a_kdvtevtut")]
     public double? a_kdvtevtut { get; set; }
-    /// <summary>
-    /// The property is named a_tevtur, but its transfer name is "a_tevur". Mapping by the attribute
-    /// uses the second spelling.
-    /// </summary>
-    [TransferName("a_tevur")]
+    [TransferName("a_tevtur")]
     public int? a_tevtur { get; set; }
     [TransferName("a_gelsip")]
     public int? a_gelsip { get; set; }
