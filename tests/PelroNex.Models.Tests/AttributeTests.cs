@@ -20,6 +20,15 @@ public class AttributeTests
     }
 
     [Fact]
+    public void LineAndHeaderFieldsTravelUnderTheirOwnColumns()
+    {
+        Assert.Equal("a_refsira", On<TransferNameAttribute>(typeof(SiparisDetayModel), nameof(SiparisDetayModel.a_refsira)).name);
+        Assert.Equal("a_fcarp", On<TransferNameAttribute>(typeof(StokModel), nameof(StokModel.a_fcarp)).name);
+        Assert.Equal("a_tevtur", On<TransferNameAttribute>(typeof(SiparisBilgiMasterModel), nameof(SiparisBilgiMasterModel.a_tevtur)).name);
+        Assert.Equal("a_tevtur", On<TransferNameAttribute>(typeof(SiparisRevBilgiMasterModel), nameof(SiparisRevBilgiMasterModel.a_tevtur)).name);
+    }
+
+    [Fact]
     public void LookupBoxMarkersReadBackAsWritten()
     {
         Assert.NotNull(On<SelectBoxIdentityColumnAttribute>(typeof(CariModel), nameof(CariModel.id)));

@@ -34,6 +34,15 @@ public class JsonWireTests
     }
 
     [Fact]
+    public void FractionalQuantitiesAndPricesDeserialise()
+    {
+        var bagla = JsonSerializer.Deserialize<TeklifBaglaRequest>("""{"list":[{"miktar":2.5,"birim_fiyat":12.75,"satir_tutari":31.875}]}""")!;
+        Assert.Equal((2.5, 12.75, 31.875), (bagla.list[0].miktar, bagla.list[0].birim_fiyat, bagla.list[0].satir_tutari));
+        Assert.Equal(9.9, JsonSerializer.Deserialize<StokSabitHareketModel>("""{"Net_Birim_Fiyat":9.9}""")!.Net_Birim_Fiyat);
+        Assert.Null(JsonSerializer.Deserialize<StokSabitHareketModel>("{}")!.Net_Birim_Fiyat);
+    }
+
+    [Fact]
     public void MarketplaceOrdersDeserialiseIntoTheirParts()
     {
         var siparis = JsonSerializer.Deserialize<YemekSepetiMarketSiparisPostRequestModel>("""
