@@ -36,9 +36,9 @@ public static class EnumsHelper
             case OPERASYON_BUTTONS.DURDURULDU:
                 // These four states return 1, meaning the step is recorded in the time-tracking
                 // type table. Every other button returns 0.
-                return (short)1;
+                return 1;
             default:
-                return (short)0;
+                return 0;
         }
     }
 }
