@@ -24,7 +24,7 @@ namespace PelroNex.Models.Rapor
                 var propType = property.PropertyType;
                 var value = GetSampleValue(propType);
                 // SetValue throws if the sample value does not fit the property type. A decimal or
-                // bool property would receive null, which throws for a non-nullable value type.
+                // bool property receives null, which leaves it at its default value.
                 property.SetValue(instance, value);
             }
 
