@@ -6,7 +6,7 @@ using static PelroNex.Enums.Enums;
 
 namespace PelroNex.Models.Tests;
 
-// Job 10: callers read the wire names, lookup-box layout and report ids back by reflection.
+// Callers read the wire names, lookup-box layout and report ids back by reflection.
 public class AttributeTests
 {
     private static T On<T>(Type model, string property) where T : Attribute =>

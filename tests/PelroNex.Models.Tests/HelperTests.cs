@@ -9,7 +9,7 @@ namespace PelroNex.Models.Tests;
 
 public class HelperTests
 {
-    // Job 2: DURUM and MESAJ follow ICERIK, an explicit value wins.
+    // DURUM and MESAJ follow ICERIK, an explicit value wins.
     [Fact]
     public void ResultsModelDerivesStatusFromContent()
     {
@@ -29,7 +29,7 @@ public class HelperTests
         Assert.Equal(("3", "kayit kilitli"), (acik.DURUM, acik.MESAJ));
     }
 
-    // Job 3: the four listed states give 1, the others 0, for any numeric type.
+    // The four listed states give 1, the others 0, for any numeric type.
     [Fact]
     public void OperationStatesMapToTimeTrackingType()
     {
@@ -42,7 +42,7 @@ public class HelperTests
         Assert.Equal(0, 3.OprsDurumToZamanTip()); // a combination is no listed state
     }
 
-    // Job 5: members read by local name.
+    // Members read by local name.
     [Fact]
     public void DynamicXmlReadsMembersByLocalName()
     {
@@ -79,7 +79,7 @@ public class HelperTests
         finally { File.Delete(yol); }
     }
 
-    // Job 6: a report model comes back filled with sample values.
+    // A report model comes back filled with sample values.
     [Fact]
     public void ReportPreviewFillsAReportModel()
     {
@@ -92,7 +92,7 @@ public class HelperTests
         Assert.Equal(("SampleText", 123, 0L), (performans.operator_adi, performans.operasyon_adedi, performans._aktif_sure));
     }
 
-    // Job 7: steps kept per user, copied out, cleared.
+    // Steps kept per user, copied out, cleared.
     [Fact]
     public void TotalsStepLogIsKeptPerUser()
     {
@@ -115,7 +115,7 @@ public class HelperTests
         ToplamDurumStore.Clear(9002);
     }
 
-    // Job 8: every shared readable/writable property is copied.
+    // Every shared readable/writable property is copied.
     [Fact]
     public void OperationUpdateCopiesSharedProperties()
     {
@@ -132,7 +132,7 @@ public class HelperTests
         Assert.Null(kopya.gerekce_aciklama);
     }
 
-    // Job 9: favourites found at any depth, leaf entries found by name.
+    // Favourites found at any depth, leaf entries found by name.
     [Fact]
     public void MenuFavouritesAndSearch()
     {

@@ -6,7 +6,7 @@ using PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis;
 
 namespace PelroNex.Models.Tests;
 
-// Job 12: models round-trip through System.Text.Json, [JsonIgnore] views stay off the wire and
+// Models round-trip through System.Text.Json, [JsonIgnore] views stay off the wire and
 // nested payloads deserialise into their classes.
 public class JsonWireTests
 {

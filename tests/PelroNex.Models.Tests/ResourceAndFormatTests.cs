@@ -6,7 +6,7 @@ namespace PelroNex.Models.Tests;
 
 public class ResourceAndFormatTests
 {
-    // Job 11: each Resource key returns its Turkish text from the embedded Resource.resx.
+    // Each Resource key returns its Turkish text from the embedded Resource.resx.
     [Fact]
     public void ResourceKeysReturnTheirTurkishText()
     {
@@ -20,7 +20,7 @@ public class ResourceAndFormatTests
         Assert.All(keys, p => Assert.False(string.IsNullOrWhiteSpace((string?)p.GetValue(null)), p.Name));
     }
 
-    // Job 4: ticks become "N Sn", "N Dk" or "N Saat M Dk".
+    // Ticks become "N Sn", "N Dk" or "N Saat M Dk".
     [Fact]
     public void PerformanceReportDurationsReadAsText()
     {
