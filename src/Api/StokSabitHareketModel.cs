@@ -52,10 +52,6 @@ public class StokSabitHareketModel: IBYMApiModel
     [TransferName("a_tur")]
     public int a_tur { get; set; }
 
-    /// <summary>
-    /// Net_Birim_Fiyat is a nullable double like Birim_Fiyat, so any fraction in a net unit price
-    /// is held here.
-    /// </summary>
     [TransferName("Net_Birim_Fiyat")]
     public double? Net_Birim_Fiyat { get; set; }
 

@@ -26,10 +26,6 @@ namespace PelroNex.Models.Api
         public int sira { get; set; }
         public int sira_no { get; set; }
         public int stok_id { get; set; }
-        /// <summary>
-        /// Quantities, prices, rates and totals here are double, so a fractional value such as 2.5
-        /// can be held. The islem_birim, discount and currency fields are double.
-        /// </summary>
         public double miktar { get; set; }
         public double kapanan_miktar { get; set; }
         public double kalan_miktar { get; set; }
