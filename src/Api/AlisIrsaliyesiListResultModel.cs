@@ -87,12 +87,8 @@ namespace PelroNex.Models.Api
         public double? doviz_tutar { get; set; }
         [TransferName("a_did")]
         public int? doviz_id { get; set; }
-        /// <summary>
-        /// The creating user is an int id, while the modifying user below is a string, so the two
-        /// cannot be compared directly.
-        /// </summary>
         [TransferName("Cusername")]
-        public int? kayit_kullanici { get; set; }
+        public string kayit_kullanici { get; set; }
         [TransferName("a_cdate")]
         public DateTime? kayit_tarihi { get; set; }
         /// <summary>

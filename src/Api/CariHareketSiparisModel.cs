@@ -5,7 +5,7 @@ using System;
 namespace PelroNex.Models.Api
 {
     /// <summary>
-    /// One order line. The amounts mix double?, int and decimal, so combining them needs explicit
+    /// One order line. The amounts mix double?, double and decimal, so combining them needs explicit
     /// conversions.
     /// </summary>
     public class CariHareketSiparisModel : IBYMApiModel
@@ -114,15 +114,11 @@ namespace PelroNex.Models.Api
         [TransferName("sidnew")]
         public int sidnew { get; set; }
 
-        /// <summary>
-        /// indirim and masraf are whole numbers here, while the invoice model maps
-        /// a_indirim/a_masraf as double?. Fractional values will not fit these two.
-        /// </summary>
         [TransferName("indirim")]
-        public int indirim { get; set; }
+        public double indirim { get; set; }
 
         [TransferName("masraf")]
-        public int masraf { get; set; }
+        public double masraf { get; set; }
 
         [TransferName("S")]
         public string S { get; set; }

@@ -177,12 +177,8 @@ namespace PelroNex.Models.Api
         // Fatura için özel
         [TransferName("a_ekverid")]
         public int a_ekverid { get; set; }
-        /// <summary>
-        /// Declared int on the line, while AlisFaturasiListModel maps the same column to double?.
-        /// Any fractional part has no place in an int property.
-        /// </summary>
         [TransferName("a_ekvertut")]
-        public int a_ekvertut { get; set; }
+        public double a_ekvertut { get; set; }
         /// <summary>
         /// tut_kdv, tut_isk, tut_top, sbrmfykdv and dovtutharic_top are untagged here, whereas the
         /// delivery-note line tags tut_kdv, tut_isk, tut_top and dovtutharic_top.
@@ -331,9 +327,6 @@ namespace PelroNex.Models.Api
         public DateTime? a_mdate { get; set; }
         [TransferName("a_mtime")]
         public DateTime? a_mtime { get; set; }
-        /// <summary>
-        /// Typed double? here, while the invoice line declares this column as int.
-        /// </summary>
         [TransferName("a_ekvertut")]
         public double? a_ekvertut { get; set; }
 

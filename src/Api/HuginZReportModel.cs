@@ -17,40 +17,35 @@ namespace PelroNex.Models.Api
         public List<Datum> Data { get; set; }
 
         /// <summary>
-        /// One end-of-day Z report; most totals are doubles while most counts are longs.
+        /// One end-of-day Z report; totals are doubles and counts are longs.
         /// </summary>
         public class Datum
         {
             public long AdvPaymentCount { get; set; }
             public double AdvPaymentTotal { get; set; }
             public long CashInCount { get; set; }
-            /// <summary>
-            /// CashInDrawer, CashPayment, CreditTotalAsCash, CurrencyTotalAsCash, CumulativeVat,
-            /// TopKdv, TopSat and VoidDocTotals are long, not double, so a JSON value with a
-            /// fractional part would fail to deserialize here.
-            /// </summary>
-            public long CashInDrawer { get; set; }
+            public double CashInDrawer { get; set; }
             public long CashInDrawerCount { get; set; }
             public double CashInTotal { get; set; }
             public long CashOutCount { get; set; }
             public double CashOutTotal { get; set; }
-            public long CashPayment { get; set; }
+            public double CashPayment { get; set; }
             public long CashPaymentCount { get; set; }
             public long CheckCount { get; set; }
             public double CheckTotal { get; set; }
             public long CorrectCount { get; set; }
             public double CorrectTotal { get; set; }
             public long CreditCount { get; set; }
-            public long CreditTotalAsCash { get; set; }
+            public double CreditTotalAsCash { get; set; }
             /// <summary>
             /// This collection and the other nested ones may be null when the payload leaves them
             /// out.
             /// </summary>
             public List<CreditTotal> CreditTotals { get; set; }
             public double CumulativeTotal { get; set; }
-            public long CumulativeVat { get; set; }
+            public double CumulativeVat { get; set; }
             public long CurrencyCount { get; set; }
-            public long CurrencyTotalAsCash { get; set; }
+            public double CurrencyTotalAsCash { get; set; }
             public List<CurrencyTotal> CurrencyTotals { get; set; }
             public long CurrentAccountCount { get; set; }
             public double CurrentAccountTotal { get; set; }
@@ -91,8 +86,8 @@ namespace PelroNex.Models.Api
             public long SaleCount { get; set; }
             public double SaleTotal { get; set; }
             public object TerminalNo { get; set; }
-            public long TopKdv { get; set; }
-            public long TopSat { get; set; }
+            public double TopKdv { get; set; }
+            public double TopSat { get; set; }
             public long TotalDocCount { get; set; }
             public long TotalSaleDocCount { get; set; }
             public long ValidSaleDocCount { get; set; }
@@ -100,7 +95,7 @@ namespace PelroNex.Models.Api
             public long VoidAllDocCount { get; set; }
             public long VoidCount { get; set; }
             public long VoidDocCount { get; set; }
-            public long VoidDocTotals { get; set; }
+            public double VoidDocTotals { get; set; }
             public double VoidTotal { get; set; }
             public DateTimeOffset ZDate { get; set; }
             public long ZNo { get; set; }

@@ -256,13 +256,9 @@ namespace PelroNex.Models.Api
         public DocumentReferenceType IdentityDocumentReference { get; set; }
     }
 
-    /// <summary>
-    /// ID is a public field, not a property. Reflection over properties, and System.Text.Json with
-    /// default options, skip it while reading the other members.
-    /// </summary>
     public class FinancialAccountType
     {
-        public IdentifierType ID;
+        public IdentifierType ID { get; set; }
 
         public CodeType CurrencyCode { get; set; }
 

@@ -450,7 +450,7 @@ public class IrsaliyeBilgiModel : PelroNex.Interfaces.IBYMApiModel
     /// Starts as an empty list, so a reply with no notes can be looped over without a null check.
     /// </summary>
     [Attributes.TransferName("irsaliyeList")]
-    public List<FaturaBilgiMasterModel> irsaliyeList { get; set; } = new List<FaturaBilgiMasterModel>();
+    public List<IrsaliyeBilgiMasterModel> irsaliyeList { get; set; } = new List<IrsaliyeBilgiMasterModel>();
 }
 
 /// <summary>

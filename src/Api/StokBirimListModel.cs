@@ -65,8 +65,8 @@ public class StokBirimListModel:IBYMApiModel
             }
             else
             {
-                // Reached only when birim_carpan is null (or NaN), giving an empty string rather
-                // than a unit expression.
+                // Reached only when birim_carpan is null, giving an empty string, or NaN, giving
+                // "NaN", rather than a unit expression.
                 response = birim_carpan.ToString();
             }
 

@@ -64,7 +64,7 @@ namespace PelroNex.Models.Api
         [TransferName("a_sube_id")]
         public int? sube_id { get; set; }
         /// <summary>
-        /// sube_adi, doviz_kur, proje_adi, depo_adi, proje_kod, Cusername, Musername and tur_adi
+        /// sube_adi, doviz, proje_adi, depo_adi, proje_kod, Cusername, Musername and tur_adi
         /// have no a_ prefix, so they are looked up by those exact names rather than the a_
         /// columns.
         /// </summary>
@@ -76,11 +76,7 @@ namespace PelroNex.Models.Api
         public double? kdv_tev_tutari { get; set; }
         [TransferName("a_did")]
         public int? doviz_id { get; set; }
-        /// <summary>
-        /// doviz_adi binds to the column "doviz_kur", not to a_dkur. The numeric rate is doviz_kur
-        /// below, which binds to a_dkur.
-        /// </summary>
-        [TransferName("doviz_kur")]
+        [TransferName("doviz")]
         public string doviz_adi { get; set; }
         [TransferName("a_dtut")]
         public double? doviz_tutar { get; set; }

@@ -63,9 +63,6 @@ namespace PelroNex.Models.Api
         public string a_ack { get; set; }
         [TransferName("a_maladi")]
         public string a_maladi { get; set; }
-        /// <summary>
-        /// a_kapamik is a nullable double, while kapanan_miktar on the link request is int.
-        /// </summary>
         [TransferName("a_kapamik")]
         public double? a_kapamik { get; set; }
         [TransferName("a_durum")]

@@ -17,12 +17,9 @@ namespace PelroNex.Models.Api
         public string cari_adi { get; set; }
         public double miktar { get; set; }
         public double birim_fiyat { get; set; }
-        /// <summary>
-        /// Rates are int while amounts are double, so fractional rates such as 0.5 cannot be held.
-        /// </summary>
-        public int isk_oran { get; set; }
+        public double isk_oran { get; set; }
         public double isk_tutar { get; set; }
-        public int kdv_oran { get; set; }
+        public double kdv_oran { get; set; }
         public double kdv_tutar { get; set; }
         public double tutar { get; set; }
         public string stok_kod { get; set; }

@@ -245,7 +245,7 @@ namespace PelroNex.Models.Api
 
 		[TransferName("proje_kod")]
 		public string? proje_kod { get; set; }
-		[TransferName("sbrmfiykdv")]
+		[TransferName("sbrmfykdv")]
 		public double? sbrmfykdv { get; set; }
 
 

@@ -51,17 +51,13 @@ public class SiparisBaglaList : IBYMApiModel
     public string? tel { get; set; }
     public string? aciklama { get; set; }
     public double birim_fiyat { get; set; }
-    /// <summary>
-    /// VAT and the discount fields are integer rates while the amounts below are doubles, so
-    /// fractional rates cannot be held.
-    /// </summary>
-    public int kdv { get; set; }
-    public int iskonto { get; set; }
-    public int iskonto1 { get; set; }
-    public int iskonto2 { get; set; }
-    public int iskonto3 { get; set; }
-    public int iskonto4 { get; set; }
-    public int iskonto5 { get; set; }
+    public double kdv { get; set; }
+    public double iskonto { get; set; }
+    public double iskonto1 { get; set; }
+    public double iskonto2 { get; set; }
+    public double iskonto3 { get; set; }
+    public double iskonto4 { get; set; }
+    public double iskonto5 { get; set; }
     public int depo_id { get; set; }
     /// <summary>
     /// A separate outgoing warehouse allows transfer lines to carry both source and target.

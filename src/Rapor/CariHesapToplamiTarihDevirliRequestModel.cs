@@ -33,10 +33,7 @@ namespace PelroNex.Models.Rapor
         public int? cari_hesap_filtre_akpas { get; set; }
         public List<int> islem_subesi { get; set; } = new List<int>();
         public int cari_hesap_filtre_seviye { get; set; }
-        /// <summary>
-        /// Whole number only, so a fractional monthly rate cannot be carried by this field.
-        /// </summary>
-        public int aylik_vade_farki_orani { get; set; }
+        public double aylik_vade_farki_orani { get; set; }
         public bool vade_goster { get; set; }
 
     }

@@ -41,7 +41,7 @@ namespace PelroNex.Models.Rapor
             if (type == typeof(double) || type == typeof(double?)) return 123.45;
             // Each call reads DateTime.Now, so dates in a sample differ slightly from one another.
             if (type == typeof(DateTime) || type == typeof(DateTime?)) return DateTime.Now;
-            // Takes the first declared enum value; an enum with no members throws here.
+            // Takes the smallest value by unsigned order; an enum with no members throws here.
             if (type.IsEnum) return Enum.GetValues(type).GetValue(0);
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Nullable<>))
                 return GetSampleValue(Nullable.GetUnderlyingType(type));

@@ -60,11 +60,7 @@ namespace PelroNex.Models.Rapor
         public string stok_kod { get; set; }
         public string birim { get; set; }
         public double miktar { get; set; }
-        /// <summary>
-        /// An int, unlike the double fields around it, so any fractional unit cost assigned here
-        /// loses its fractional part.
-        /// </summary>
-        public int birim_maliyet { get; set; }
+        public double birim_maliyet { get; set; }
         public double maliyet { get; set; }
         public double ek_maliyet { get; set; }
         public double toplam_maliyet { get; set; }

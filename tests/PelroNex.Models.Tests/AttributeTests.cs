@@ -26,6 +26,8 @@ public class AttributeTests
         Assert.Equal("a_fcarp", On<TransferNameAttribute>(typeof(StokModel), nameof(StokModel.a_fcarp)).name);
         Assert.Equal("a_tevtur", On<TransferNameAttribute>(typeof(SiparisBilgiMasterModel), nameof(SiparisBilgiMasterModel.a_tevtur)).name);
         Assert.Equal("a_tevtur", On<TransferNameAttribute>(typeof(SiparisRevBilgiMasterModel), nameof(SiparisRevBilgiMasterModel.a_tevtur)).name);
+        Assert.Equal("sbrmfykdv", On<TransferNameAttribute>(typeof(VerilenTeklifDetayResultModel), nameof(VerilenTeklifDetayResultModel.sbrmfykdv)).name);
+        Assert.Equal("doviz", On<TransferNameAttribute>(typeof(TalepListModel), nameof(TalepListModel.doviz_adi)).name);
     }
 
     [Fact]

@@ -1,8 +1,11 @@
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using PelroNex.Models.Api;
+using PelroNex.Models.Api.PobolModel;
+using PelroNex.Models.Api.TicimaxModel.Custom;
 using PelroNex.Models.Api.TrendyolModel.TrendyolMarket;
 using PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis;
+using PelroNex.Models.Rapor;
 
 namespace PelroNex.Models.Tests;
 
@@ -40,6 +43,27 @@ public class JsonWireTests
         Assert.Equal((2.5, 12.75, 31.875), (bagla.list[0].miktar, bagla.list[0].birim_fiyat, bagla.list[0].satir_tutari));
         Assert.Equal(9.9, JsonSerializer.Deserialize<StokSabitHareketModel>("""{"Net_Birim_Fiyat":9.9}""")!.Net_Birim_Fiyat);
         Assert.Null(JsonSerializer.Deserialize<StokSabitHareketModel>("{}")!.Net_Birim_Fiyat);
+        Assert.Equal(1.5, JsonSerializer.Deserialize<CariHareketSiparisModel>("""{"indirim":1.5}""")!.indirim);
+        Assert.Equal(7.25, JsonSerializer.Deserialize<AlisFaturasiDetayModel>("""{"a_ekvertut":7.25}""")!.a_ekvertut);
+        Assert.Equal(0.5, JsonSerializer.Deserialize<TeklifStokBazindaFaturaListesi>("""{"isk_oran":0.5}""")!.isk_oran);
+        Assert.Equal(2.5, JsonSerializer.Deserialize<SiparisBaglaList>("""{"iskonto":2.5}""")!.iskonto);
+        Assert.Equal(3.75, JsonSerializer.Deserialize<mamul_detay>("""{"birim_maliyet":3.75}""")!.birim_maliyet);
+        Assert.Equal(1.5, JsonSerializer.Deserialize<CariHesapToplamiTarihDevirliRequestModel>("""{"aylik_vade_farki_orani":1.5}""")!.aylik_vade_farki_orani);
+
+        var irsaliye = JsonSerializer.Deserialize<IrsaliyeBilgiModel>("""{"irsaliyeList":[{"a_kod":"IRS-1","irsaliyeSatirlari":[{"a_sira":1}]}]}""")!;
+        Assert.Equal(1, Assert.Single(Assert.Single(irsaliye.irsaliyeList).irsaliyeSatirlari).a_sira);
+        Assert.Equal("ADMIN", JsonSerializer.Deserialize<AlisIrsaliyesiListResultModel>("""{"kayit_kullanici":"ADMIN"}""")!.kayit_kullanici);
+    }
+
+    [Fact]
+    public void OutsideServicePayloadsCarryTheirOwnValues()
+    {
+        var urun = JsonSerializer.Deserialize<PobolPorductIdResponseModel>("""{"price":12.5,"stockcount":3.25}""")!;
+        Assert.Equal((12.5, 3.25), (urun.price, urun.stockcount));
+        Assert.Equal("Vida M4", JsonSerializer.Deserialize<PobolOrderProductPostModel>("""{"orderid":1,"productname":"Vida M4"}""")!.productname);
+        Assert.Equal("1.5", JsonSerializer.Deserialize<WebhookOrder_OrderModel>("""{"total_desi":"1.5"}""")!.total_desi);
+        Assert.Equal(1250.75, JsonSerializer.Deserialize<HuginZReportModel>("""{"Data":[{"TopSat":1250.75,"ZNo":7}]}""")!.Data[0].TopSat);
+        Assert.Equal("TR330006100519786457841326", JsonSerializer.Deserialize<FinancialAccountType>("""{"ID":{"Value":"TR330006100519786457841326"}}""")!.ID.Value);
     }
 
     [Fact]

@@ -38,6 +38,6 @@ public class ResourceAndFormatTests
     [Fact]
     public void WholeHoursLeaveOffTheMinutes()
     {
-        Assert.Equal("2 Saat ", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromHours(2).Ticks }.aktif_sure);
+        Assert.Equal("2 Saat", new UretimPersonelPerformansRaporuModel { _aktif_sure = TimeSpan.FromHours(2).Ticks }.aktif_sure);
     }
 }

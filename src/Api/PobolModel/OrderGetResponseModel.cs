@@ -257,11 +257,7 @@ namespace PelroNex.Models.Api.PobolModel
 
         public string totalpricewithoutkdv { get; set; }
 
-        /// <summary>
-        /// One of the few typed fields: a non-integer or quoted value here makes deserialization
-        /// fail instead of being kept as text.
-        /// </summary>
-        public int total_desi { get; set; }
+        public string total_desi { get; set; }
 
         public string totalitemprice { get; set; }
 

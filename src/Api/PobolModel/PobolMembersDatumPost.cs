@@ -32,12 +32,8 @@ namespace PelroNex.Models.Api.PobolModel
         public string address { get; set; }
         public string caption { get; set; }
         public string currentcode { get; set; }
-        /// <summary>
-        /// Balance and limit are ints, so any fractional amount cannot be represented in this
-        /// model.
-        /// </summary>
-        public int currentbalance { get; set; }
-        public int currentlimit { get; set; }
+        public double currentbalance { get; set; }
+        public double currentlimit { get; set; }
         public string taxno { get; set; }
         public string taxoffice { get; set; }
         public string website { get; set; }

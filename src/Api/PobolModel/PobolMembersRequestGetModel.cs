@@ -58,10 +58,10 @@ namespace PelroNex.Models.Api.PobolModel
         public string? caption { get; set; }
         public string? currentcode { get; set; }
         /// <summary>
-        /// Balance and limit are int here, while the listing returns them as strings.
+        /// Balance and limit are double here, while the listing returns them as strings.
         /// </summary>
-        public int currentbalance { get; set; }
-        public int currentlimit { get; set; }
+        public double currentbalance { get; set; }
+        public double currentlimit { get; set; }
         public string? taxno { get; set; }
         public string? taxoffice { get; set; }
         public string? website { get; set; }

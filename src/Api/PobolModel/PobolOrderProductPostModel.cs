@@ -3,15 +3,14 @@ using PelroNex.Interfaces;
 namespace PelroNex.Models.Api.PobolModel
 {
     /// <summary>
-    /// Every field is an int, the name, stock code and barcode included, so any non-numeric value
-    /// for them cannot be set here.
+    /// Ids and total_desi are ints; name, stock code and barcode are strings.
     /// </summary>
     public class PobolOrderProductPostModel: IBYMApiModel
     {
         public int orderid { get; set; }
-        public int productname { get; set; }
-        public int productstockcode { get; set; }
-        public int productbarcode { get; set; }
+        public string productname { get; set; }
+        public string productstockcode { get; set; }
+        public string productbarcode { get; set; }
         public int productid { get; set; }
         public int total_desi { get; set; }
     }

@@ -8,9 +8,9 @@ namespace PelroNex.Models.Api.PobolModel
     public class PobolOrderProductPutModel : IBYMApiModel
     {
         public int orderid { get; set; }
-        public int productname { get; set; }
-        public int productstockcode { get; set; }
-        public int productbarcode { get; set; }
+        public string productname { get; set; }
+        public string productstockcode { get; set; }
+        public string productbarcode { get; set; }
         public int productid { get; set; }
         public int total_desi { get; set; }
     }

@@ -37,11 +37,8 @@ namespace PelroNex.Models.Api.PobolModel
         public string market_place_barcode_number { get; set; }
         public int comment_mail_sent { get; set; }
         public string giftcheck_code { get; set; }
-        public int giftcheck_discount { get; set; }
+        public double giftcheck_discount { get; set; }
         public string paymenttext { get; set; }
-        /// <summary>
-        /// The total price is an int, so any fractional amount cannot be represented in this model.
-        /// </summary>
-        public int totalprice { get; set; }
+        public double totalprice { get; set; }
     }
 }

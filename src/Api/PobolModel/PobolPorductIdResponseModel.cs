@@ -4,8 +4,7 @@ using System.Collections.Generic;
 namespace PelroNex.Models.Api.PobolModel
 {
     /// <summary>
-    /// A single product as returned by the service; same fields as PobolPostProductModel except
-    /// that prices are double.
+    /// A single product as returned by the service; same fields and types as PobolPostProductModel.
     /// </summary>
     public class PobolPorductIdResponseModel : IBYMApiModel
     {
@@ -48,11 +47,7 @@ namespace PelroNex.Models.Api.PobolModel
         public double price8 { get; set; } = 0;
         public double price9 { get; set; } = 0;
         public double price10 { get; set; } = 0;
-        /// <summary>
-        /// Unlike the prices, stock stays int, so a fractional stock value in the reply fails
-        /// deserialization.
-        /// </summary>
-        public int stockcount { get; set; } = 0;
+        public double stockcount { get; set; } = 0;
         /// <summary>
         /// Price Currency ID of the Product (USD = 2, EURO = 3)
         /// </summary>

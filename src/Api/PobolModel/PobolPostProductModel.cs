@@ -36,21 +36,21 @@ namespace PelroNex.Models.Api.PobolModel
         /// <summary>
         /// Purchase price of the product
         /// </summary>
-        public int price_purchase { get; set; } = 0;
-        public int price { get; set; } = 0;
+        public double price_purchase { get; set; } = 0;
+        public double price { get; set; } = 0;
         /// <summary>
         /// ID of the price to be applied to price2-price10
         /// </summary>
-        public int price2 { get; set; } = 0;
-        public int price3 { get; set; } = 0;
-        public int price4 { get; set; } = 0;
-        public int price5 { get; set; } = 0;
-        public int price6 { get; set; } = 0;
-        public int price7 { get; set; } = 0; 
-        public int price8 { get; set; } = 0;
-        public int price9 { get; set; } = 0;
-        public int price10 { get; set; } = 0;
-        public int stockcount { get; set; } = 0;
+        public double price2 { get; set; } = 0;
+        public double price3 { get; set; } = 0;
+        public double price4 { get; set; } = 0;
+        public double price5 { get; set; } = 0;
+        public double price6 { get; set; } = 0;
+        public double price7 { get; set; } = 0; 
+        public double price8 { get; set; } = 0;
+        public double price9 { get; set; } = 0;
+        public double price10 { get; set; } = 0;
+        public double stockcount { get; set; } = 0;
         /// <summary>
         /// Price Currency ID of the Product (USD = 2, EURO = 3)
         /// </summary>

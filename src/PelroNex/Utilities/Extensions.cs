@@ -16,13 +16,12 @@ internal static class Extensions
     {
         var formattedTime = "{0:ss} Sn";
 
-        // TotalHours includes days, so 1 day 2 h 30 min gives "26 Saat 30 Dk". With zero minutes
-        // the text ends in a trailing space.
+        // TotalHours includes days, so 1 day 2 h 30 min gives "26 Saat 30 Dk".
         if (time.TotalMinutes >= 60)
         {
             var hour = (int)time.TotalHours;
             var minute = time.Minutes;
-            return $"{hour} Saat {(minute > 0 ? $"{minute} Dk" : "")}";
+            return $"{hour} Saat{(minute > 0 ? $" {minute} Dk" : "")}";
         }
 
         if (time.Minutes > 0)

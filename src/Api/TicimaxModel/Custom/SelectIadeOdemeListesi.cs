@@ -20,8 +20,8 @@ namespace PelroNex.Models.Api.TicimaxModel.Custom
     public class SelectIadeOdemeListesiRequest : IBYMApiModel
     {
         /// <summary>
-        /// WebIadeOdemeDurum comes from the TicimaxOdemeModel5 namespace. The same type is used on
-        /// the response rows.
+        /// WebIadeOdemeDurum is the enum in this namespace (WebIadeOdemeDurum.cs). The same type is
+        /// used on the response rows.
         /// </summary>
         public WebIadeOdemeDurum OdemeDurumu { get; set; }
         public int SiparisID { get; set; }

@@ -141,10 +141,7 @@ namespace PelroNex.Models.Api.TicimaxModel.Custom
     public class WebFiyatAlarmUrunler : IBYMApiModel
     {
         public DateTime EklemeTarihi { get; set; }
-        /// <summary>
-        /// Stored as int while UrunFiyati is double, so fractional prices lose their decimals here.
-        /// </summary>
-        public int EklenenFiyat { get; set; }
+        public double EklenenFiyat { get; set; }
         public int FiyatAlarmUrunID { get; set; }
         public string ParaBirimi { get; set; }
         public string ResimUrl { get; set; }

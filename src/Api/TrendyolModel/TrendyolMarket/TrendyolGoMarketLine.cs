@@ -44,10 +44,7 @@ namespace PelroNex.Models.Api.TrendyolModel.TrendyolMarket
         public decimal? amount { get; set; }
         public decimal? price { get; set; }
         public string barcode { get; set; }
-        /// <summary>
-        /// vatBaseAmount is an int, so fractional values cannot be held.
-        /// </summary>
-        public int? vatBaseAmount { get; set; }
+        public decimal? vatBaseAmount { get; set; }
         public TrendyolGoMarketProduct product { get; set; }
         /// <summary>
         /// Starts as an empty list, so iterating items is safe when the payload omits them.
