@@ -2,7 +2,6 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using PelroNex.Models.Api;
 using PelroNex.Models.Api.PobolModel;
-using PelroNex.Models.Api.TicimaxModel.Custom;
 using PelroNex.Models.Api.TrendyolModel.TrendyolMarket;
 using PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis;
 using PelroNex.Models.Rapor;
