@@ -409,9 +409,8 @@ namespace PelroNex.Models.Api
         [JsonIgnore]
         public int _akpas
         {
-            // int.Parse throws FormatException on an empty or non-numeric string, OverflowException
-            // on an out-of-range one. Only null falls back to "0". For example, "1" reads as 1,
-            // but "" throws.
+            // int.Parse throws FormatException on an empty or non-numeric string and
+            // OverflowException on an out-of-range one; only null falls back to "0", so "" throws.
             get { return int.Parse(akpas ?? "0"); }
             // Stores the decimal text of the value, for example 1 becomes "1", so a read-back
             // round-trips.
