@@ -131,9 +131,9 @@ namespace PelroNex.Models.Api
         {
             public double VatRate { get; set; }
             /// <summary>
-            /// Named like its enclosing type, but it is a long value, not a list.
+            /// Named like its enclosing type, but it is a double value, not a list.
             /// </summary>
-            public long VatSales { get; set; }
+            public double VatSales { get; set; }
             public double VatTotal { get; set; }
         }
     }

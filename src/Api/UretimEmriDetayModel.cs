@@ -35,9 +35,6 @@ namespace PelroNex.Models.Api
         [TransferName("a_mik")]
         public double? miktar { get; set; }
 
-        /// <summary>
-        /// Shares the a_sbrmfiy column with birim_fiyati below, so both map the same source value.
-        /// </summary>
         [TransferName("a_sbrmfiy")]
         public double? stok_birim_fiyati { get; set; }
 
@@ -53,10 +50,7 @@ namespace PelroNex.Models.Api
         [TransferName("a_sbrmcrp")]
         public double? stok_birim_carpani { get; set; }
 
-        /// <summary>
-        /// Same column as stok_birim_fiyati; mapping one field changes what the other represents.
-        /// </summary>
-        [TransferName("a_sbrmfiy")]
+        [TransferName("a_brmfiy")]
         public double? birim_fiyati { get; set; }
 
         [TransferName("a_tur")]

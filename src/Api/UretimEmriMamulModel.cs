@@ -52,7 +52,7 @@ namespace PelroNex.Models.Api
         [TransferName("a_sbrmcrp")]
         public double? stok_birim_carpani { get; set; }
 
-        [TransferName("a_sbrmfiy")]
+        [TransferName("a_brmfiy")]
         public double? birim_fiyati { get; set; }
 
         [TransferName("a_fiyat")]

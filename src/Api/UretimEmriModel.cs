@@ -268,7 +268,7 @@ namespace PelroNex.Models.Api
         /// <summary>
         /// short kalite_kontrol_form_akpas
         /// </summary>
-        [TransferName("a_kltform")]
+        [TransferName("a_kltformakpas")]
         public short? kalite_kontrol_form_akpas { get; set; }
         /// <summary>
         /// double a_sarfmik

@@ -76,7 +76,7 @@ namespace PelroNex.Models.Api
         /// <summary>
         /// double birim_fiyati
         /// </summary>
-        [TransferName("a_sbrmfiy")]
+        [TransferName("a_brmfiy")]
         public double? birim_fiyati { get; set; }
         /// <summary>
         /// string tur

@@ -174,14 +174,10 @@ namespace PelroNex.Models.Api
         [TransferName("a_ihrack")]
         public string? ihracat_aciklama { get; set; }
 
-        /// <summary>
-        /// Both this property and kalite_kontrol_form_akpas map to a_kltform, so one field name
-        /// stands for an int and a short at once.
-        /// </summary>
         [TransferName("a_kltform")]
         public int? kalite_kontrol_form_id { get; set; }
 
-        [TransferName("a_kltform")]
+        [TransferName("a_kltformakpas")]
         public short? kalite_kontrol_form_akpas { get; set; }
 
         [TransferName("a_sarfmik")]

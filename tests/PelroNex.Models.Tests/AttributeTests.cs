@@ -28,6 +28,10 @@ public class AttributeTests
         Assert.Equal("a_tevtur", On<TransferNameAttribute>(typeof(SiparisRevBilgiMasterModel), nameof(SiparisRevBilgiMasterModel.a_tevtur)).name);
         Assert.Equal("sbrmfykdv", On<TransferNameAttribute>(typeof(VerilenTeklifDetayResultModel), nameof(VerilenTeklifDetayResultModel.sbrmfykdv)).name);
         Assert.Equal("doviz", On<TransferNameAttribute>(typeof(TalepListModel), nameof(TalepListModel.doviz_adi)).name);
+        Assert.Equal("a_kltformakpas", On<TransferNameAttribute>(typeof(UretimEmriModel), nameof(UretimEmriModel.kalite_kontrol_form_akpas)).name);
+        Assert.Equal("a_kltformakpas", On<TransferNameAttribute>(typeof(UretimEmriPlanlamaModel), nameof(UretimEmriPlanlamaModel.kalite_kontrol_form_akpas)).name);
+        foreach (var satir in new[] { typeof(UretimEmriPlanlamaDetayModel), typeof(UretimEmriPlanlamaMamulModel), typeof(UretimEmriDetayModel), typeof(UretimEmriMamulModel) })
+            Assert.Equal("a_brmfiy", On<TransferNameAttribute>(satir, "birim_fiyati").name);
     }
 
     [Fact]

@@ -2,6 +2,7 @@ using System.Text.Json;
 using System.Text.Json.Nodes;
 using PelroNex.Models.Api;
 using PelroNex.Models.Api.PobolModel;
+using PelroNex.Models.Api.TicimaxModel.Urun;
 using PelroNex.Models.Api.TrendyolModel.TrendyolMarket;
 using PelroNex.Models.Api.YemekSepetiModel.YemekSepetiSiparis;
 using PelroNex.Models.Rapor;
@@ -61,8 +62,11 @@ public class JsonWireTests
         Assert.Equal((12.5, 3.25), (urun.price, urun.stockcount));
         Assert.Equal("Vida M4", JsonSerializer.Deserialize<PobolOrderProductPostModel>("""{"orderid":1,"productname":"Vida M4"}""")!.productname);
         Assert.Equal("1.5", JsonSerializer.Deserialize<WebhookOrder_OrderModel>("""{"total_desi":"1.5"}""")!.total_desi);
-        Assert.Equal(1250.75, JsonSerializer.Deserialize<HuginZReportModel>("""{"Data":[{"TopSat":1250.75,"ZNo":7}]}""")!.Data[0].TopSat);
+        var z = JsonSerializer.Deserialize<HuginZReportModel>("""{"Data":[{"TopSat":1250.75,"ZNo":7,"VatSales":[{"VatRate":20,"VatSales":1059.96}]}]}""")!.Data[0];
+        Assert.Equal((1250.75, 1059.96), (z.TopSat, z.VatSales[0].VatSales));
         Assert.Equal("TR330006100519786457841326", JsonSerializer.Deserialize<FinancialAccountType>("""{"ID":{"Value":"TR330006100519786457841326"}}""")!.ID.Value);
+        var dil = new TicimaxUpdeteTeknikDetayOzellikDilRequestModel { Dil = "en", Liste = [new TeknikDetayOzellikDil { ID = 3, Tanim = "Colour" }] };
+        Assert.Contains("\"Tanim\":\"Colour\"", JsonSerializer.Serialize(dil));
     }
 
     [Fact]

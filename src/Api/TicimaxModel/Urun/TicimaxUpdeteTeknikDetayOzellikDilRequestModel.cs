@@ -2,7 +2,7 @@ using PelroNex.Interfaces;
 namespace PelroNex.Models.Api.TicimaxModel.Urun
 {
     /// <summary>
-    /// Language update list for technical detail features; each entry carries only an ID.
+    /// Renames technical detail features for language Dil, one ID and text per entry.
     /// </summary>
     public class TicimaxUpdeteTeknikDetayOzellikDilRequestModel : IBYMApiModel
     {
@@ -14,6 +14,8 @@ namespace PelroNex.Models.Api.TicimaxModel.Urun
     public class TeknikDetayOzellikDil : IBYMApiModel
     {
         public int ID { get; set; }
+
+        public string Tanim { get; set; }
     }
 
 }
